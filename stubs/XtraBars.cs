@@ -88,7 +88,21 @@ namespace DevExpress.XtraBars
     {
         public BarButtonItem()
         {
-            Button.Click += (s, e) => ItemClick?.Invoke(this, new ItemClickEventArgs());
+            Button.Click += (s, e) =>
+            {
+                EndEdits(Button.Owner.FindForm());
+                ItemClick?.Invoke(this, new ItemClickEventArgs());
+            };
+        }
+
+        /// <summary>Commits the cell that a grid is editing, which a tool strip click leaves open.</summary>
+        static void EndEdits(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                (control as DataGridView)?.EndEdit();
+                EndEdits(control);
+            }
         }
 
         public event ItemClickEventHandler ItemClick;

@@ -2,6 +2,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.Data
@@ -61,6 +62,12 @@ namespace DevExpress.XtraEditors.Repository
         {
             object item = Find(DisplayMember, displayText);
             return item == null ? null : Value(item, ValueMember);
+        }
+
+        /// <summary>The DisplayMember of every DataSource item.</summary>
+        internal object[] GetDisplayTexts()
+        {
+            return ((IEnumerable)DataSource).Cast<object>().Select(item => Value(item, DisplayMember)).ToArray();
         }
 
         object Find(string member, object value)

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress XtraGrid (not served): a grid on top of the Windows Forms DataGridView. It is not DevExpress.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -22,7 +21,7 @@ namespace DevExpress.XtraGrid
     {
         public const int NewItemRowHandle = -2147483647;
 
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToDeleteRows = false };
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false };
         internal readonly Label GroupPanel = new Label { Dock = DockStyle.Top, ForeColor = SystemColors.GrayText };
 
         public GridControl()
@@ -100,7 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GroupPanelText { get; set; }
         public string NewItemRowText { get; set; }
 
-        /// <summary>Raised when the user starts the new-item row, and by AddNewRow.</summary>
+        /// <summary>Raised when the user starts the new-item row (the last row), and by AddNewRow.</summary>
         public event InitNewRowEventHandler InitNewRow;
 
         public void BeginInit() { }
@@ -115,10 +114,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }
         }
 
-        /// <summary>The data rows shown, the new-item row left out.</summary>
+        /// <summary>The data rows shown, the new-item row (the last) left out.</summary>
         public int RowCount
         {
-            get { return Grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow); }
+            get { return Grid.Rows.Count - 1; }
         }
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -126,12 +125,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column.GetDisplayText(Grid.Rows[rowHandle].Cells[column.FieldName].Value);
         }
 
+        /// <summary>A lookup column's cells hold the names of its DataSource, since Mono's combo cells show no DisplayMember.</summary>
+        static object ToCell(GridColumn column, object value)
+        {
+            RepositoryItemGridLookUpEdit lookup = column.ColumnEdit as RepositoryItemGridLookUpEdit;
+            return value == DBNull.Value ? null : lookup == null ? value : lookup.GetDisplayText(value);
+        }
+
+        static object FromCell(GridColumn column, object value)
+        {
+            RepositoryItemGridLookUpEdit lookup = column.ColumnEdit as RepositoryItemGridLookUpEdit;
+            return (lookup == null || value == null ? value : lookup.GetKeyValueByDisplayText((string)value)) ?? DBNull.Value;
+        }
+
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             if (rowHandle == GridControl.NewItemRowHandle)
                 newRow[fieldName] = value;
             else
-                Grid.Rows[rowHandle].Cells[fieldName].Value = value;
+            {
+                busy = true;
+                Grid.Rows[rowHandle].Cells[fieldName].Value = ToCell((GridColumn)Grid.Columns[fieldName].Tag, value);
+                busy = false;
+            }
         }
 
         /// <summary>Starts a row of the table; SetRowCellValue(NewItemRowHandle, ...) fills it, UpdateCurrentRow adds it.</summary>
@@ -164,26 +180,37 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             busy = true;
             Grid.Rows.Clear();
+            foreach (DataGridViewComboBoxColumn combo in Grid.Columns.OfType<DataGridViewComboBoxColumn>())
+            {
+                combo.Items.Clear();
+                combo.Items.AddRange(((RepositoryItemGridLookUpEdit)((GridColumn)combo.Tag).ColumnEdit).GetDisplayTexts());
+            }
             foreach (DataRowView item in Source)
-                Grid.Rows[Grid.Rows.Add(Grid.Columns.Cast<DataGridViewColumn>().Select(c => item[c.Name]).ToArray())].Tag = item;
+                Grid.Rows[Grid.Rows.Add(Grid.Columns.Cast<DataGridViewColumn>().Select(c => ToCell((GridColumn)c.Tag, item[c.Name])).ToArray())].Tag = item;
+            Grid.Rows.Add();
             busy = false;
         }
 
-        /// <summary>Writes an edited cell to its data row, and a finished new-item row to the table.</summary>
+        /// <summary>Writes an edited cell to its data row; the user's first edit of the new-item row starts it
+        /// (InitNewRow), adds it to the table and a new new-item row below it.</summary>
         void Write(DataGridViewRow row, DataGridViewColumn column)
         {
-            if (busy || row.IsNewRow)
+            if (busy)
                 return;
             busy = true;
             if (row.Tag != null)
-                ((DataRowView)row.Tag).Row[column.Name] = row.Cells[column.Index].Value ?? DBNull.Value;
-            else if (column == null)
+                ((DataRowView)row.Tag).Row[column.Name] = FromCell((GridColumn)column.Tag, row.Cells[column.Index].Value);
+            else
             {
+                busy = false;
+                InitNewRow?.Invoke(this, new InitNewRowEventArgs(row.Index));
+                busy = true;
                 DataRow added = Table.NewRow();
                 foreach (DataGridViewCell cell in row.Cells)
-                    added[cell.OwningColumn.Name] = cell.Value ?? DBNull.Value;
+                    added[cell.OwningColumn.Name] = FromCell((GridColumn)cell.OwningColumn.Tag, cell.Value);
                 Table.Rows.Add(added);
                 row.Tag = Source.Cast<DataRowView>().First(v => v.Row == added);
+                Grid.Rows.Add();
             }
             busy = false;
         }
@@ -192,11 +219,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             foreach (GridColumn column in VisibleColumns)
             {
-                RepositoryItemGridLookUpEdit lookup = column.ColumnEdit as RepositoryItemGridLookUpEdit;
-                DataGridViewColumn shown = lookup == null ? (DataGridViewColumn)new DataGridViewTextBoxColumn()
-                    : new DataGridViewComboBoxColumn { DataSource = lookup.DataSource, DisplayMember = lookup.DisplayMember, ValueMember = lookup.ValueMember };
+                DataGridViewColumn shown = column.ColumnEdit is RepositoryItemGridLookUpEdit
+                    ? (DataGridViewColumn)new DataGridViewComboBoxColumn() : new DataGridViewTextBoxColumn { ValueType = Table.Columns[column.FieldName].DataType };
                 shown.Name = column.FieldName;
-                shown.ValueType = Table.Columns[column.FieldName].DataType;
                 shown.HeaderText = column.Caption;
                 shown.Width = column.Width;
                 shown.ReadOnly = column.OptionsColumn.ReadOnly;
@@ -209,14 +234,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Value = ((GridColumn)Grid.Columns[e.ColumnIndex].Tag).GetDisplayText(e.Value);
                 e.FormattingApplied = true;
             };
-            Grid.DefaultValuesNeeded += (s, e) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index));
             Grid.CellValueChanged += (s, e) => Write(Grid.Rows[e.RowIndex], Grid.Columns[e.ColumnIndex]);
-            Grid.RowValidated += (s, e) => Write(Grid.Rows[e.RowIndex], null);
             Grid.ColumnHeaderMouseClick += (s, e) =>
                 Source.Sort = Grid.Columns[e.ColumnIndex].Name + (Source.Sort == Grid.Columns[e.ColumnIndex].Name + " ASC" ? " DESC" : " ASC");
             Grid.RowPostPaint += (s, e) =>
             {
-                if (Grid.Rows[e.RowIndex].IsNewRow)
+                if (Grid.Rows[e.RowIndex].Tag == null && Grid.CurrentCellAddress.Y != e.RowIndex)
                     TextRenderer.DrawText(e.Graphics, NewItemRowText, Grid.Font, e.RowBounds, SystemColors.GrayText);
             };
             Source.ListChanged += (s, e) => { if (!busy) ShowRows(); };
@@ -245,12 +268,9 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
 
-        /// <summary>The text the grid shows for value: the lookup's name, or the value in DisplayFormat.</summary>
+        /// <summary>The text the grid shows for a cell's value: the value in DisplayFormat.</summary>
         internal string GetDisplayText(object value)
         {
-            RepositoryItemGridLookUpEdit lookup = ColumnEdit as RepositoryItemGridLookUpEdit;
-            if (lookup != null)
-                return lookup.GetDisplayText(value);
             IFormattable formattable = value as IFormattable;
             return formattable != null ? formattable.ToString(DisplayFormat.FormatString, null) : Convert.ToString(value);
         }

@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CTDT_CN_CTDT.Tests
@@ -11,10 +9,8 @@ namespace CTDT_CN_CTDT.Tests
         {
             using (ManHinh screen = new ManHinh())
             {
-                DataGridView grid = screen.Grid;
-                Assert.Equal(new[] { 3, 2, 1 }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                    .Select(r => (int)r.Cells["MaCTDT"].Value));
-                Assert.Equal("Quản trị kinh doanh", grid.Rows[0].Cells["MaNganh"].FormattedValue);
+                Assert.Equal(new[] { 3, 2, 1 }, screen.Ma);
+                Assert.Equal("Quản trị kinh doanh", screen.Row(3).Cells["MaNganh"].FormattedValue);
             }
         }
     }
