@@ -39,6 +39,8 @@ namespace LinhTinh
                     y = DrawRow(e.Graphics, grid.Font, columns.Select(c => view.GetRowCellDisplayText(row, c)), columns, scale, page.Left, y, height);
                 e.HasMorePages = row < view.RowCount;
             };
+            if (!document.PrinterSettings.IsValid)
+                throw new InvalidPrinterException(document.PrinterSettings);
             new PrintPreviewDialog { Document = document, Text = tieuDe, Width = 1000, Height = 700 }.ShowDialog();
         }
 
