@@ -41,7 +41,7 @@ namespace CTDT_CN_CTDT
             // Every adapter has ClearBeforeFill set, so a fill replaces the table's rows rather
             // than appending, and any unsaved edits in CTDT are discarded.
             this.cTDTTableAdapter.Fill(this.qLTDHDataSet.CTDT);
-            LinhTinh.DanhSoTuDong danhSo = new LinhTinh.DanhSoTuDong(gridView_Main, qLTDHDataSet.CTDT, CTDT.MaCTDT);
+            new DanhSoTuDong(gridView_Main, qLTDHDataSet.CTDT, CTDT.MaCTDT);
         }
 
         private void barButtonItem_Xoa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -72,7 +72,6 @@ namespace CTDT_CN_CTDT
 
         private void barButtonItem_Luu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool kt = false;
             try
             {
                 // Only the CTDT table is written back; the lookup tables are read-only on this
@@ -102,7 +101,6 @@ namespace CTDT_CN_CTDT
 
         private void barButtonItem_In_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool kt = false;
             try
             {
                 In.InDS(gridControl_Main, CTDT.InCTDT);
@@ -115,7 +113,6 @@ namespace CTDT_CN_CTDT
 
         private void barButtonItem_Xuat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool kt = false;
             try
             {
                 Excel.Xuat(gridView_Main, CTDT.XuatCTDT);
@@ -128,7 +125,6 @@ namespace CTDT_CN_CTDT
 
         private void barButtonItem_Nhap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool kt = false;
             try
             {
                 // The import targets the CTDT table, so imported rows reach the database only
