@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CTDT_CN_CTDT.Tests
 {
-    /// <summary>Jobs 6 to 8: printing the list, exporting it to Excel and importing it back.</summary>
+    /// <summary>Printing the list, exporting it to Excel and importing it back.</summary>
     public class InExcelTests
     {
         static int Pages(PrintDocument document)

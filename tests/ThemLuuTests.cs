@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CTDT_CN_CTDT.Tests
 {
-    /// <summary>Jobs 2 and 4: adding programmes through the new-item row, and saving.</summary>
+    /// <summary>Adding programmes through the new-item row, and saving.</summary>
     public class ThemLuuTests
     {
         [Fact]

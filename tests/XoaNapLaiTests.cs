@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CTDT_CN_CTDT.Tests
 {
-    /// <summary>Jobs 3 and 5: deleting the selected programmes, and reloading.</summary>
+    /// <summary>Deleting the selected programmes, and reloading.</summary>
     public class XoaNapLaiTests
     {
         [Fact]
